@@ -6,6 +6,8 @@ namespace FENROZA.Localization.Foundation.Implementation
 	internal sealed class LocalizedApp:
 	global::FENROZA.Localization.Foundation.Private.App
 	{
+		internal static bool DummyMember;
+
 		static LocalizedApp()
 		{
 			// The product title stays untranslated.

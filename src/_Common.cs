@@ -8,6 +8,8 @@ namespace FENROZA.Localization.Foundation.Implementation
 	/// </summary>
 	internal sealed class _Common : FENROZA.Localization.Foundation.Private.Common
 	{
+		internal static bool DummyMember;
+
 		/// <summary>
 		/// Statically initializes an instance of the <see cref="_Common"/> class.
 		/// </summary>

@@ -2,6 +2,8 @@ namespace FENROZA.Localization.Foundation.Implementation
 {
 	internal sealed class _Dialog : global::FENROZA.Localization.Foundation.Private.Dialog
 	{
+		internal static bool DummyMember;
+
 		static _Dialog()
 		{
 			global::FENROZA.Localization.Foundation.Private.Dialog.Settings_Save_Error_ = "Si è verificato un errore durante il salvataggio delle impostazioni.  Assicurarsi di aver fornito dati validi e riprovare.";
@@ -27,6 +29,8 @@ namespace FENROZA.Localization.Foundation.Implementation
 
 	internal sealed class _View : global::FENROZA.Localization.Foundation.Private.View
 	{
+		internal static bool DummyMember;
+
 		static _View()
 		{
 			global::FENROZA.Localization.Foundation.Private.View.AllContent_ = "Tutto il contenuto";
