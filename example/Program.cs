@@ -18,7 +18,7 @@ namespace Example
 				return 1;
 			}
 
-			Localization localization = (Localization)Activator.CreateInstance(type);
+			Activator.CreateInstance(type);
 			Console.WriteLine(App.MainAppTitle_ + " " + App.VersionBeta_);
 			Console.WriteLine(Common.AboutTitle_);
 			Console.WriteLine(Dialog.Settings_Title_);
